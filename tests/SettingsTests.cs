@@ -1,0 +1,19 @@
+using LorveRa.My;
+using Xunit;
+
+namespace LorveRa.Tests {
+    public class SettingsTests {
+        [Fact]
+        public void StartAtDefaultsAndReadBackWhatIsSaved() {
+            var settings = new MySettings();
+            Assert.Equal("", settings.callcentertext);
+            Assert.True(settings.two);
+            settings.callcentertext = "desk";
+            settings.two = false;
+            settings.Save();
+            var next = new MySettings();
+            Assert.Equal("desk", next.callcentertext);
+            Assert.False(next.two);
+        }
+    }
+}
