@@ -13,6 +13,10 @@ namespace LorveRa.My {
     }
 
     internal class MyApplication : WindowsFormsApplicationBase {
+        public MyApplication() {
+            SaveMySettingsOnExit = true;
+        }
+
         [STAThread]
         static void Main(string[] args) {
             MyProject.Application.Run(args);

@@ -1,3 +1,4 @@
+using System.Windows.Forms;
 using LorveRa.My;
 using Xunit;
 
@@ -14,6 +15,15 @@ namespace LorveRa.Tests {
             var next = new MySettings();
             Assert.Equal("desk", next.callcentertext);
             Assert.False(next.two);
+        }
+
+        [Fact]
+        public void SavedAtShutdown() {
+            Assert.True(MySettingsProperty.Settings.one);
+            MySettingsProperty.Settings.one = false;
+            Application.Idle += (s, e) => Application.Exit();
+            MyProject.Application.Run(new string[0]);
+            Assert.False(new MySettings().one);
         }
     }
 }
