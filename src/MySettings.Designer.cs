@@ -3,9 +3,6 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Configuration;
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
-using System.Xml.Serialization;
-using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.ApplicationServices;
 using Microsoft.VisualBasic.CompilerServices;
 
@@ -32,7 +29,7 @@ namespace LorveRa.My {
                 if (!addedHandler) {
                     lock (addedHandlerLockObject) {
                         if (!addedHandler) {
-                            MyProject.Application.Shutdown += new ShutdownEventHandler(AutoSaveSettings);
+                            MyProject.Application.Shutdown += AutoSaveSettings;
                             addedHandler = true;
                         }
                     }
