@@ -23,7 +23,7 @@ namespace LorveRa.My {
         }
 
         protected override void OnCreateMainForm() {
-            MainForm = new LorveRa.MainForm();
+            MainForm = new MainForm();
         }
     }
 
